@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace VelviRex
+{
+    public partial class App : Application
+    {
+    }
+}
