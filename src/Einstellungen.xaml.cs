@@ -13,6 +13,8 @@ namespace VelviRex
         public Einstellungen()
         {
             InitializeComponent();
+            tbSignierung.Text = Properties.Settings.Default.Signierung;
+            Changes = false;
         }
 
         private void Window_Closing(object sender, CancelEventArgs e)
